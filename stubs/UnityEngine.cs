@@ -1,0 +1,32 @@
+// Stand-in for the Unity engine: only the members this project calls.
+using System;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    public class Component
+    {
+        public string tag;
+        Component owner;
+
+        public T GetComponent<T>() where T : Component, new() => new T { owner = this };
+
+        public bool CompareTag(string tag) => this.tag == tag;
+
+        // Runs the named method, private or not, on the object's script.
+        public void SendMessage(string methodName, params object[] args)
+        {
+            var target = owner ?? this;
+            target.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(target, args);
+        }
+    }
+
+    public class MonoBehaviour : Component { }
+
+    public class Collider : Component { }
+
+    public static class Debug
+    {
+        public static void LogFormat(string format, params object[] args) => Console.WriteLine(format, args);
+    }
+}
