@@ -7,5 +7,5 @@ var inventoryCase = new InventoryManagerCase();
 inventoryCase.SendMessage("Start");
 foreach (var tag in args[1..])
 {
-    inventoryCase.SendMessage("OnTriggerEnter", new Collider { tag = tag });
+    inventoryCase.SendMessage("OnTriggerEnter", new Collider { tag = tag.TrimEnd('*'), IsMine = !tag.EndsWith('*') });
 }

@@ -13,10 +13,9 @@ public class InventoryManagerCase : MonoBehaviourPunCallbacks
 
     void OnTriggerEnter(Collider other)
     {
-        if (other.CompareTag("Player"))
+        if (other.CompareTag("Player") && other.GetComponent<PhotonView>().IsMine)
         {
-            // The id is always this client's own Steam account, whichever Player-tagged collider
-            // entered.
+            // Only the entering player's client gets here, so the id is that player's.
             ulong steamIDNum = Steamworks.SteamUser.GetSteamID().m_SteamID;
             string steamID = steamIDNum.ToString();
 

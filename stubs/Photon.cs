@@ -1,4 +1,4 @@
-// Stand-in for Photon PUN: one client and no server, so an RPC runs on this client's object.
+// Stand-in for Photon PUN: one client, so an RPC runs on this client's object.
 using System;
 using UnityEngine;
 

@@ -1,4 +1,4 @@
-// Stand-in for Steamworks.NET: no Steam client signs anyone in here, so the start sets the account.
+// Stand-in for Steamworks.NET: the start sets the signed-in account.
 namespace Steamworks
 {
     public struct CSteamID

@@ -7,13 +7,14 @@ namespace UnityEngine
     public class Component
     {
         public string tag;
+        public bool IsMine = true;
         Component owner;
 
-        public T GetComponent<T>() where T : Component, new() => new T { owner = this };
+        public T GetComponent<T>() where T : Component, new() => new T { owner = this, IsMine = IsMine };
 
         public bool CompareTag(string tag) => this.tag == tag;
 
-        // Runs the named method, private or not, on the object's script.
+        // Runs a method, private or not, on the script.
         public void SendMessage(string methodName, params object[] args)
         {
             var target = owner ?? this;
