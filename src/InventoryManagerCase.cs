@@ -1,7 +1,6 @@
 using Photon.Pun;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine;
 
 public class InventoryManagerCase : MonoBehaviourPunCallbacks
 {
